@@ -39,16 +39,19 @@ namespace Janken.Tests
         {
             using (frmMain form = Open())
             {
-                foreach (string button in new[] { "btnGuu", "btnTyoki", "btnPa" })
+                PictureBox myHand = Get<PictureBox>(form, "picMyHand");
+                PictureBox opponentHand = Get<PictureBox>(form, "picOpponentHand");
+                foreach (string name in new[] { "btnGuu", "btnTyoki", "btnPa" })
                 {
+                    Button button = Get<Button>(form, name);
                     HashSet<string> results = new HashSet<string>();
                     for (int i = 0; i < 60; i++)
                     {
-                        Get<PictureBox>(form, "picMyHand").Image = null;
-                        Get<PictureBox>(form, "picOpponentHand").Image = null;
-                        Get<Button>(form, button).PerformClick();
-                        Assert.NotNull(Get<PictureBox>(form, "picMyHand").Image);
-                        Assert.NotNull(Get<PictureBox>(form, "picOpponentHand").Image);
+                        myHand.Image = null;
+                        opponentHand.Image = null;
+                        button.PerformClick();
+                        Assert.NotNull(myHand.Image);
+                        Assert.NotNull(opponentHand.Image);
                         results.Add(Get<Label>(form, "lblJankenRet").Text);
                     }
                     Assert.Equal(new HashSet<string> { Win, Draw, Lose }, results);
