@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Janken
@@ -52,22 +51,17 @@ namespace Janken
 
         private int DoJanken(int myHand)
         {
-            Bitmap imgMyHand = null;
-
             #region "自分の手"
             switch (myHand)
             {
                 case (int)Hand.Guu:
-                    imgMyHand = Janken.Properties.Resources.グー;
-                    picMyHand.Image = imgMyHand;
+                    picMyHand.Image = Janken.Properties.Resources.グー;
                     break;
                 case (int)Hand.Tyoki:
-                    imgMyHand = Janken.Properties.Resources.チー;
-                    picMyHand.Image = imgMyHand;
+                    picMyHand.Image = Janken.Properties.Resources.チー;
                     break;
                 case (int)Hand.Pa:
-                    imgMyHand = Janken.Properties.Resources.パー;
-                    picMyHand.Image = imgMyHand;
+                    picMyHand.Image = Janken.Properties.Resources.パー;
                     break;
             }
             #endregion
@@ -76,21 +70,16 @@ namespace Janken
             Random rnd = new Random();
             int opponentHand = rnd.Next(3);
 
-            Bitmap imgOpponentHand = null;
-
             switch (opponentHand)
             {
                 case (int)Hand.Guu:
-                    imgOpponentHand = Janken.Properties.Resources.グー;
-                    picOpponentHand.Image = imgOpponentHand;
+                    picOpponentHand.Image = Janken.Properties.Resources.グー;
                     break;
                 case (int)Hand.Tyoki:
-                    imgOpponentHand = Janken.Properties.Resources.チー;
-                    picOpponentHand.Image = imgOpponentHand;
+                    picOpponentHand.Image = Janken.Properties.Resources.チー;
                     break;
                 case (int)Hand.Pa:
-                    imgOpponentHand = Janken.Properties.Resources.パー;
-                    picOpponentHand.Image = imgOpponentHand;
+                    picOpponentHand.Image = Janken.Properties.Resources.パー;
                     break;
             }
 
